@@ -19,9 +19,15 @@ namespace brabeRen
 
             this.table = table;
             this.formId = formId;
-            this.Text = title;
             lblTitle.Text = title;
             dataGridView1.DataSource = table;
+        }
+
+        // The title is the form's Text once it is shown: MDIParent1 takes a form with no Text as
+        // one it never showed (say, because the file chosen for it was refused) and makes a new one.
+        private void EntryForm_Load(object sender, EventArgs e)
+        {
+            this.Text = lblTitle.Text;
         }
 
         private void btnAddRow_Click(object sender, EventArgs e)
@@ -42,14 +48,16 @@ namespace brabeRen
                     return;
                 }
 
-                SaveFileDialog sfd = new SaveFileDialog();
-                sfd.Title = "Save " + Text;
-                sfd.DefaultExt = "zip";
-                sfd.Filter = "ZIP files (*.zip)|*.zip";
-                if (sfd.ShowDialog() == DialogResult.OK)
+                using (SaveFileDialog sfd = new SaveFileDialog())
                 {
-                    Program.ExportDataTableToFile(sfd, table, formId);
-                    MessageBox.Show("Saved to " + sfd.FileName);
+                    sfd.Title = "Save " + Text;
+                    sfd.DefaultExt = "zip";
+                    sfd.Filter = "ZIP files (*.zip)|*.zip";
+                    if (sfd.ShowDialog() == DialogResult.OK)
+                    {
+                        Program.ExportDataTableToFile(sfd, table, formId);
+                        MessageBox.Show("Saved to " + sfd.FileName);
+                    }
                 }
             }
             catch (Exception a)
@@ -116,6 +124,7 @@ namespace brabeRen
             // 
             // dataGridView1
             // 
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Name = "dataGridView1";
@@ -126,6 +135,7 @@ namespace brabeRen
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.panel1);
             this.Name = "EntryForm";
+            this.Load += new System.EventHandler(this.EntryForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

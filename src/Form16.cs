@@ -35,16 +35,17 @@ namespace brabeRen
         {
             try
             {
-                OpenFileDialog ofd = new OpenFileDialog();
-                ofd.Title = "Open a saved " + formId + " file";
-                ofd.Filter = "ZIP files (*.zip)|*.zip";
-                if (ofd.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-
                 DataTable students = source.Clone();
-                Program.ImportDataTableFromFileNEW(ofd, students, formId);
+                using (OpenFileDialog ofd = new OpenFileDialog())
+                {
+                    ofd.Title = "Open a saved " + formId + " file";
+                    ofd.Filter = "ZIP files (*.zip)|*.zip";
+                    if (ofd.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    Program.ImportDataTableFromFileNEW(ofd, students, formId);
+                }
 
                 DataTable generated = new DataTable();
                 foreach (string column in new[] { "SL NO", "NAME", "FATHER NAME", "DATE OF BIRTH", "GENDER", "CATEGORY" })
@@ -76,14 +77,16 @@ namespace brabeRen
                     return;
                 }
 
-                SaveFileDialog sfd = new SaveFileDialog();
-                sfd.Title = "Save " + Text;
-                sfd.DefaultExt = "csv";
-                sfd.Filter = "CSV files (*.csv)|*.csv";
-                if (sfd.ShowDialog() == DialogResult.OK)
+                using (SaveFileDialog sfd = new SaveFileDialog())
                 {
-                    File.WriteAllText(sfd.FileName, Program.ToCsv(sheet), Encoding.UTF8);
-                    MessageBox.Show("Saved to " + sfd.FileName);
+                    sfd.Title = "Save " + Text;
+                    sfd.DefaultExt = "csv";
+                    sfd.Filter = "CSV files (*.csv)|*.csv";
+                    if (sfd.ShowDialog() == DialogResult.OK)
+                    {
+                        File.WriteAllText(sfd.FileName, Program.ToCsv(sheet), Encoding.UTF8);
+                        MessageBox.Show("Saved to " + sfd.FileName);
+                    }
                 }
             }
             catch (Exception a)
