@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace brabeRen
@@ -50,7 +51,14 @@ namespace brabeRen
             }
 
             Program.isConfirmedForEntryResult11 = false;
+            // The prompt disposes itself, and under Mono a modal form that does so leaves the
+            // forms it disabled disabled: those that were enabled are enabled again.
+            Form[] enabled = Application.OpenForms.Cast<Form>().Where(f => f.Enabled).ToArray();
             new prompResultF45cs().ShowDialog();
+            foreach (Form form in enabled)
+            {
+                form.Enabled = true;
+            }
             if (Program.isConfirmedForEntryResult11)
             {
                 row["RESULT"] = Program.finalResult11;
@@ -67,6 +75,7 @@ namespace brabeRen
             for (int j = 0; j < 6; j++)
             {
                 int intMax = 100 - extMax[j];
+                int intMin = intMax * 3 / 10;
                 string ext = Cell(row, subjects[j] + " EXT");
                 string inn = Cell(row, subjects[j] + " INT");
                 Program.SubTaken[j] = subjects[j];
@@ -86,8 +95,8 @@ namespace brabeRen
                 Program.SubExt[j] = ext;
                 Program.SubInt[j] = inn;
                 Program.subIntMax[j] = intMax.ToString();
-                Program.subIntMin[j] = (intMax * 3 / 10).ToString();
-                passed &= ext != "AB" && inn != "AB" && extMark >= Program.subExtMin[j] && intMark >= intMax * 3 / 10;
+                Program.subIntMin[j] = intMin.ToString();
+                passed &= ext != "AB" && inn != "AB" && extMark >= Program.subExtMin[j] && intMark >= intMin;
                 obtained += extMark + intMark;
                 maximum += 100;
             }

@@ -98,9 +98,11 @@ namespace brabeRen.Tests
             Application.DoEvents();
         }
 
+        // Answers a dialog with its button. No events are pumped here: the dialog's own loop
+        // must see it close.
         protected static Action<Form> Press(string button)
         {
-            return dialog => Click(dialog, button);
+            return dialog => Find<Button>(dialog).Single(b => b.Text == button).PerformClick();
         }
 
         // Answers a message box with its button, keeping its text.
@@ -109,7 +111,7 @@ namespace brabeRen.Tests
             return dialog =>
             {
                 messages.Add(MessageText(dialog));
-                Click(dialog, button);
+                Press(button)(dialog);
             };
         }
 
