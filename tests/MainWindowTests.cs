@@ -219,13 +219,6 @@ namespace brabeRen.Tests
             Assert.Single(Program.dt.Rows);
         }
 
-        string Save(DataTable table, string form)
-        {
-            SaveFileDialog sfd = new SaveFileDialog { FileName = Path.Combine(dir, form + ".zip") };
-            Program.ExportDataTableToFile(sfd, table, form);
-            return sfd.FileName;
-        }
-
         static string[][] Rows(DataTable table)
         {
             return table.Rows.Cast<DataRow>().Select(r => r.ItemArray.Select(v => v.ToString()).ToArray()).ToArray();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -41,6 +42,14 @@ namespace brabeRen.Tests
             mdi.Show();
             Application.DoEvents();
             return mdi;
+        }
+
+        // A file of the form holding the table, written as the form's SAVE writes it.
+        protected string Save(DataTable table, string form)
+        {
+            SaveFileDialog sfd = new SaveFileDialog { FileName = Path.Combine(dir, form + ".zip") };
+            Program.ExportDataTableToFile(sfd, table, form);
+            return sfd.FileName;
         }
 
         // Runs the step, answering each modal dialog it opens with the next answer; a dialog
