@@ -47,11 +47,7 @@ namespace brabeRen
                     Program.ImportDataTableFromFileNEW(ofd, students, formId);
                 }
 
-                DataTable generated = new DataTable();
-                foreach (string column in new[] { "SL NO", "NAME", "FATHER NAME", "DATE OF BIRTH", "GENDER", "CATEGORY" })
-                {
-                    generated.Columns.Add(column, typeof(string));
-                }
+                DataTable generated = Program.NewTable(new[] { "SL NO", "NAME", "FATHER NAME", "DATE OF BIRTH", "GENDER", "CATEGORY" });
                 foreach (DataRow row in students.Rows)
                 {
                     generated.Rows.Add((generated.Rows.Count + 1).ToString(), row["NAME"], row["FATHER NAME"], row["DATE OF BIRTH"], row["GENDER"], row["CATEGORY"]);

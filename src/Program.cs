@@ -99,7 +99,7 @@ namespace brabeRen
             Application.Run(new Home());
         }
 
-        static DataTable NewTable(string[] columns)
+        public static DataTable NewTable(string[] columns)
         {
             DataTable table = new DataTable();
             foreach (string column in columns)
