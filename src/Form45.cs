@@ -52,13 +52,15 @@ namespace brabeRen
 
             Program.isConfirmedForEntryResult11 = false;
             // The prompt disposes itself, and under Mono a modal form that does so leaves the
-            // forms it disabled disabled: those that were enabled are enabled again.
+            // forms it disabled disabled, and the keyboard focus with it: those that were enabled
+            // are enabled again, and the grid takes the focus back.
             Form[] enabled = Application.OpenForms.Cast<Form>().Where(f => f.Enabled).ToArray();
             new prompResultF45cs().ShowDialog();
             foreach (Form form in enabled)
             {
                 form.Enabled = true;
             }
+            dataGridView1.Focus();
             if (Program.isConfirmedForEntryResult11)
             {
                 row["RESULT"] = Program.finalResult11;

@@ -24,7 +24,7 @@ namespace brabeRen.Tests
             Assert.Equal(new[] { "P", "P" }, prompt.Skip(1).Take(2));
             Assert.Equal("P", row["RESULT"]);
             Assert.Equal("First", row["DIVISION"]);
-            Assert.True(mdi.Enabled && form.Enabled);
+            Assert.True(mdi.Enabled && form.Enabled && form.dataGridView1.Focused);
         }
 
         [Fact]
