@@ -10,7 +10,7 @@ namespace brabeRen
     /// </summary>
     public class EntryForm : Form
     {
-        readonly DataTable table;
+        protected readonly DataTable table;
         readonly string formId;
 
         public EntryForm(DataTable table, string formId, string title)

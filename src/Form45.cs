@@ -14,7 +14,6 @@ namespace brabeRen
     {
         static readonly string[] grades = { "A", "B", "C", "D", "E", "AB" };
 
-        readonly DataTable table;
         readonly string[] subjects;
         readonly int[] extMax;
 
@@ -27,7 +26,6 @@ namespace brabeRen
         {
             InitializeComponent();
 
-            this.table = table;
             this.subjects = subjects;
             this.extMax = extMax;
         }
