@@ -3313,19 +3313,19 @@ namespace brabeRen
                 {
                     if (frm42SGAP == null || frm42SGAP.Text == "")
                     {
-                        clearDT11R(Program.dt11Commerce);
+                        clearDT11R(Program.dt11Science);
                         callFormShow11ScienceGap();
                     }
                     else if (frm42SGAP.IsDisposed)
                     {
-                        clearDT11R(Program.dt11Commerce);
+                        clearDT11R(Program.dt11Science);
                         callFormShow11ScienceGap();
                     }
                     else if (CheckOpened(frm42SGAP.Text))
                     {
                         if (MessageBox.Show("Do you want to close current form and open another?", "Close Class-11 Science GAP Entry??", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
-                            clearDT11R(Program.dt11Commerce);
+                            clearDT11R(Program.dt11Science);
                             frm42SGAP.Close();
                             callFormShow11ScienceGap();
                         }

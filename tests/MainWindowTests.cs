@@ -106,6 +106,22 @@ namespace brabeRen.Tests
         }
 
         [Fact]
+        public void ANewScienceGapFormStartsEmptyAndLeavesTheCommerceRows()
+        {
+            Program.dt11Science.Clear();
+            Program.dt11Science.Rows.Add("1", "OLD");
+            Program.dt11Commerce.Clear();
+            Program.dt11Commerce.Rows.Add("1", "KEPT");
+            MDIParent1 mdi = OpenMain();
+
+            Answering(() => Click(mdi, "Data Entry", "Form 42 (GAP STUDENTS)", "Science"), Press("CONFIRM"));
+
+            Assert.IsType<Form42SGAP>(Assert.Single(mdi.MdiChildren));
+            Assert.Empty(Program.dt11Science.Rows);
+            Assert.Single(Program.dt11Commerce.Rows);
+        }
+
+        [Fact]
         public void CancelAtTheConfirmationOpensNothing()
         {
             MDIParent1 mdi = OpenMain();
