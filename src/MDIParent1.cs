@@ -580,6 +580,7 @@ namespace brabeRen
                     newFormA.Show();
                 }
 
+                mp.Dispose();
                 Program.forceClose = false;
             }
             catch (Exception a)

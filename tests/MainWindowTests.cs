@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -19,6 +21,7 @@ namespace brabeRen.Tests
         {
             string title = null;
             bool homeHidden = false, homeBack = false;
+            int mainLeft = -1;
             Exception error = null;
             Thread program = new Thread(() =>
             {
@@ -42,6 +45,9 @@ namespace brabeRen.Tests
                         else if (step == 3)
                         {
                             user.Stop();
+                            // Mono lists every live tool strip here: no main window's menu may stay once it is closed.
+                            mainLeft = ((IList)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
+                                .Cast<WeakReference>().Select(w => w.Target).OfType<MenuStrip>().Count(m => m.Parent is MDIParent1);
                             Home again = Application.OpenForms.OfType<Home>().Single(h => h.Visible);
                             homeBack = again != home;
                             again.Close();
@@ -65,6 +71,7 @@ namespace brabeRen.Tests
             Assert.Equal("NORSALOR Offline V 1.0", title);
             Assert.True(homeHidden);
             Assert.True(homeBack);
+            Assert.Equal(0, mainLeft);
         }
 
         [Fact]
