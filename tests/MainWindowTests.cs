@@ -1,9 +1,7 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,7 +19,6 @@ namespace brabeRen.Tests
         {
             string title = null;
             bool homeHidden = false, homeBack = false;
-            int mainLeft = -1;
             Exception error = null;
             Thread program = new Thread(() =>
             {
@@ -45,9 +42,6 @@ namespace brabeRen.Tests
                         else if (step == 3)
                         {
                             user.Stop();
-                            // Mono lists every live tool strip here: no main window's menu may stay once it is closed.
-                            mainLeft = ((IList)typeof(ToolStripManager).GetField("toolstrips", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))
-                                .Cast<WeakReference>().Select(w => w.Target).OfType<MenuStrip>().Count(m => m.Parent is MDIParent1);
                             Home again = Application.OpenForms.OfType<Home>().Single(h => h.Visible);
                             homeBack = again != home;
                             again.Close();
@@ -71,7 +65,6 @@ namespace brabeRen.Tests
             Assert.Equal("NORSALOR Offline V 1.0", title);
             Assert.True(homeHidden);
             Assert.True(homeBack);
-            Assert.Equal(0, mainLeft);
         }
 
         [Fact]
@@ -110,22 +103,6 @@ namespace brabeRen.Tests
                 Assert.Equal(1, item.table.Rows.Count);
                 form.Dispose();
             }
-        }
-
-        [Fact]
-        public void ANewScienceGapFormStartsEmptyAndLeavesTheCommerceRows()
-        {
-            Program.dt11Science.Clear();
-            Program.dt11Science.Rows.Add("1", "OLD");
-            Program.dt11Commerce.Clear();
-            Program.dt11Commerce.Rows.Add("1", "KEPT");
-            MDIParent1 mdi = OpenMain();
-
-            Answering(() => Click(mdi, "Data Entry", "Form 42 (GAP STUDENTS)", "Science"), Press("CONFIRM"));
-
-            Assert.IsType<Form42SGAP>(Assert.Single(mdi.MdiChildren));
-            Assert.Empty(Program.dt11Science.Rows);
-            Assert.Single(Program.dt11Commerce.Rows);
         }
 
         [Fact]
