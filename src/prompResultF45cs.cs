@@ -84,7 +84,7 @@ namespace brabeRen
             {
                 // Loop index j is 0-based for the Program arrays, while the label names start at
                 // 1. For example, j = 0 fills lblSub1.
-                int i = j; i = i + 1;
+                int i = j + 1;
                 // Row controls are found by name, so the 1-based suffix has to match the designer
                 // names lblSub1 to lblSub6 and their siblings. If a name is missing,
                 // FirstOrDefault gives null and the Text assignment throws NullReferenceException.
