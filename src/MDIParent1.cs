@@ -45,7 +45,7 @@ namespace brabeRen
         private System.Windows.Forms.ToolStripMenuItem class11ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem class9ResultEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem form29ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem form16ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openExistingForm13ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openExistingForm29ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem class11ResultEntryToolStripMenuItem;
@@ -56,7 +56,7 @@ namespace brabeRen
         private System.Windows.Forms.ToolStripMenuItem artsToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem commerceToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem scienceToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem form42ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem form46ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem artsToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem commerceToolStripMenuItem2;
         private System.Windows.Forms.ToolStripMenuItem scienceToolStripMenuItem2;
@@ -1273,7 +1273,7 @@ namespace brabeRen
             }
         }
 
-        private void form29ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void form16ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -3472,8 +3472,8 @@ namespace brabeRen
             this.openExistingForm32ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openExistingForm33ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.form29ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.form42ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.form16ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.form46ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.artsToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.commerceToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.scienceToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -3953,28 +3953,28 @@ namespace brabeRen
             // printToolStripMenuItem
             // 
             this.printToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.form29ToolStripMenuItem,
-            this.form42ToolStripMenuItem});
+            this.form16ToolStripMenuItem,
+            this.form46ToolStripMenuItem});
             this.printToolStripMenuItem.Name = "printToolStripMenuItem";
             this.printToolStripMenuItem.Size = new System.Drawing.Size(125, 24);
             this.printToolStripMenuItem.Text = "Generate Forms";
             // 
-            // form29ToolStripMenuItem
+            // form16ToolStripMenuItem
             // 
-            this.form29ToolStripMenuItem.Name = "form29ToolStripMenuItem";
-            this.form29ToolStripMenuItem.Size = new System.Drawing.Size(134, 26);
-            this.form29ToolStripMenuItem.Text = "Form16";
-            this.form29ToolStripMenuItem.Click += new System.EventHandler(this.form29ToolStripMenuItem_Click);
+            this.form16ToolStripMenuItem.Name = "form16ToolStripMenuItem";
+            this.form16ToolStripMenuItem.Size = new System.Drawing.Size(134, 26);
+            this.form16ToolStripMenuItem.Text = "Form16";
+            this.form16ToolStripMenuItem.Click += new System.EventHandler(this.form16ToolStripMenuItem_Click);
             // 
-            // form42ToolStripMenuItem
+            // form46ToolStripMenuItem
             // 
-            this.form42ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.form46ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.artsToolStripMenuItem2,
             this.commerceToolStripMenuItem2,
             this.scienceToolStripMenuItem2});
-            this.form42ToolStripMenuItem.Name = "form42ToolStripMenuItem";
-            this.form42ToolStripMenuItem.Size = new System.Drawing.Size(134, 26);
-            this.form42ToolStripMenuItem.Text = "Form46";
+            this.form46ToolStripMenuItem.Name = "form46ToolStripMenuItem";
+            this.form46ToolStripMenuItem.Size = new System.Drawing.Size(134, 26);
+            this.form46ToolStripMenuItem.Text = "Form46";
             // 
             // artsToolStripMenuItem2
             // 
