@@ -68,8 +68,8 @@ namespace brabeRen
         private System.Windows.Forms.ToolStripMenuItem commerceToolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem scienceToolStripMenuItem4;
         private System.Windows.Forms.ToolStripMenuItem teachingStaffDetailsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem higherSecondaryToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem secondaryToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem form6SecondaryToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem form6DHigherSecondaryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openExistingForm6ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem form6ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem form6DToolStripMenuItem;
@@ -2107,7 +2107,7 @@ namespace brabeRen
             }
         }
 
-        private void higherSecondaryToolStripMenuItem_Click(object sender, EventArgs e)
+        private void form6SecondaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -2201,7 +2201,7 @@ namespace brabeRen
             }
         }
 
-        private void secondaryToolStripMenuItem_Click(object sender, EventArgs e)
+        private void form6DHigherSecondaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -3433,8 +3433,8 @@ namespace brabeRen
             this.commerceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.scienceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.teachingStaffDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.higherSecondaryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.secondaryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.form6SecondaryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.form6DHigherSecondaryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.form6BNonTeachingStafffDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.form6CStudentEnrolmentDetailsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.classXIIInternalMarksToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -3641,27 +3641,27 @@ namespace brabeRen
             // teachingStaffDetailsToolStripMenuItem
             // 
             this.teachingStaffDetailsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.higherSecondaryToolStripMenuItem,
-            this.secondaryToolStripMenuItem});
+            this.form6SecondaryToolStripMenuItem,
+            this.form6DHigherSecondaryToolStripMenuItem});
             this.teachingStaffDetailsToolStripMenuItem.Enabled = false;
             this.teachingStaffDetailsToolStripMenuItem.Name = "teachingStaffDetailsToolStripMenuItem";
             this.teachingStaffDetailsToolStripMenuItem.Size = new System.Drawing.Size(494, 26);
             this.teachingStaffDetailsToolStripMenuItem.Text = "Form 6/6D (Teaching Staff Details)";
             this.teachingStaffDetailsToolStripMenuItem.Click += new System.EventHandler(this.teachingStaffDetailsToolStripMenuItem_Click);
             // 
-            // higherSecondaryToolStripMenuItem
+            // form6SecondaryToolStripMenuItem
             // 
-            this.higherSecondaryToolStripMenuItem.Name = "higherSecondaryToolStripMenuItem";
-            this.higherSecondaryToolStripMenuItem.Size = new System.Drawing.Size(265, 26);
-            this.higherSecondaryToolStripMenuItem.Text = "Form-6 Secondary";
-            this.higherSecondaryToolStripMenuItem.Click += new System.EventHandler(this.higherSecondaryToolStripMenuItem_Click);
+            this.form6SecondaryToolStripMenuItem.Name = "form6SecondaryToolStripMenuItem";
+            this.form6SecondaryToolStripMenuItem.Size = new System.Drawing.Size(265, 26);
+            this.form6SecondaryToolStripMenuItem.Text = "Form-6 Secondary";
+            this.form6SecondaryToolStripMenuItem.Click += new System.EventHandler(this.form6SecondaryToolStripMenuItem_Click);
             // 
-            // secondaryToolStripMenuItem
+            // form6DHigherSecondaryToolStripMenuItem
             // 
-            this.secondaryToolStripMenuItem.Name = "secondaryToolStripMenuItem";
-            this.secondaryToolStripMenuItem.Size = new System.Drawing.Size(265, 26);
-            this.secondaryToolStripMenuItem.Text = "Form-6D Higher Secondary";
-            this.secondaryToolStripMenuItem.Click += new System.EventHandler(this.secondaryToolStripMenuItem_Click);
+            this.form6DHigherSecondaryToolStripMenuItem.Name = "form6DHigherSecondaryToolStripMenuItem";
+            this.form6DHigherSecondaryToolStripMenuItem.Size = new System.Drawing.Size(265, 26);
+            this.form6DHigherSecondaryToolStripMenuItem.Text = "Form-6D Higher Secondary";
+            this.form6DHigherSecondaryToolStripMenuItem.Click += new System.EventHandler(this.form6DHigherSecondaryToolStripMenuItem_Click);
             // 
             // form6BNonTeachingStafffDetailsToolStripMenuItem
             // 
